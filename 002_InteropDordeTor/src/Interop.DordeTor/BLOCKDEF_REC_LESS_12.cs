@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DordeTor
+{
+	[Guid("653D0B37-9921-45A1-9FAF-A211C509B0A6")]
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public struct BLOCKDEF_REC_LESS_12
+	{
+		public int lId;
+
+		[MarshalAs(UnmanagedType.BStr)]
+		public string sName;
+
+		public int lCntPt;
+
+		public int lCntLi;
+
+		public int lCntArc;
+
+		public int lCntTx;
+
+		public int lCntSi;
+
+		public int lCntBlk;
+
+		public int lXMin;
+
+		public int lYMin;
+
+		public int lXMax;
+
+		public int lYMax;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(PT_REC))]
+		public Array tPtArr;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(BLOCKLI_REC))]
+		public Array tBlockLiArr;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(BLOCKARC_REC))]
+		public Array tBlockArcArr;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(TX_REC))]
+		public Array tTxArr;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(SI_REC))]
+		public Array tSiArr;
+
+		[MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(BLOCKBLK_REC))]
+		public Array tBlockBlkArr;
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace DordeTor
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+
+    [Guid("E20B7E30-A9FA-4089-B7BB-D51DFE782FD7")]
+    [TypeLibType(4304)]
+    [ComImport()]
+    public interface _clsSiPgaArr
+    {
+
+        [DispId(1610809381)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void clearSiUserSize([In, Out] ref bool inLst);
+    }
+}
