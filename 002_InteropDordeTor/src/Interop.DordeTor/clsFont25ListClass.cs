@@ -27,7 +27,9 @@ namespace DordeTor
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern clsFont25 oFont4Ix([In, Out] ref int lIx);
-        [DispId(0x68030001)]
-        public virtual extern int lCurrentIx { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set; }
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030001)]
+        public virtual extern void set_lCurrentIx([In, Out] ref int p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030001)]
+        public virtual extern int get_lCurrentIx();
     }
 }

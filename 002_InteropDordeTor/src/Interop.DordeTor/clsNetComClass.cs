@@ -33,17 +33,34 @@ namespace DordeTor
         public virtual extern void GetAllDocNameAndDescription([In, Out, MarshalAs(UnmanagedType.Interface)] ref Collection colShortName, [In, Out, MarshalAs(UnmanagedType.Interface)] ref Collection colDescription, [In, Out, MarshalAs(UnmanagedType.Interface)] ref Collection colAccess);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030018)]
         public virtual extern bool FillClientDoc([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsDoc oDoc, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sDocName, [Optional, In, Out, DefaultParameterValue(false)] ref bool bFullLoad);
-        [DispId(0x68030006)]
-        public virtual extern int lId { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out] set; }
-        [DispId(0x68030007)]
-        public virtual extern string sUserName { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.BStr)] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-        [DispId(0x68030002)]
-        public virtual extern clsDoc oDoc { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.Interface)] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(0x68030008)]
-        public virtual extern clsXYZArr oWorkPoly { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.Interface)] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(0x68030004)]
-        public virtual extern DC_DataTypes.clsEventPump oMainEventPump { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.Interface)] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(0x68030009)]
-        public virtual extern object oCom { [MethodImpl(MethodImplOptions.InternalCall)] [param: In, Out, MarshalAs(UnmanagedType.IDispatch)] set; [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030006)]
+        public virtual extern void set_lId([In, Out] ref int p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030006)]
+        public virtual extern int get_lId();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030007)]
+        public virtual extern void set_sUserName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030007)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_sUserName();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030002)]
+        public virtual extern void set_oDoc([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsDoc p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030002)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern clsDoc get_oDoc();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030008)]
+        public virtual extern void set_oWorkPoly([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsXYZArr p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030008)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern clsXYZArr get_oWorkPoly();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
+        public virtual extern void set_oMainEventPump([In, Out, MarshalAs(UnmanagedType.Interface)] ref DC_DataTypes.clsEventPump p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern DC_DataTypes.clsEventPump get_oMainEventPump();
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030009)]
+        public virtual extern void set_oCom([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030009)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_oCom();
     }
 }

@@ -21,7 +21,7 @@ namespace DordeTor
         int GetRecTypeCnt();
 
         [IndexerName("lCnt4Type"), DispId(1745027072)]
-        int this[[In, Out] ref enmREC_TYPE eRecType]
+        int this[[In, Out] enmREC_TYPE eRecType]
         {
             [DispId(1745027072)]
             get;

@@ -56,7 +56,7 @@ namespace DordeTor
         void doClear();
         
         [DispId(1745027072)]
-        ref DC_DataTypes.clsEventPump oMainEventPump
+        DC_DataTypes.clsEventPump oMainEventPump
         {
             [param: In()]
             [param: Out()]

@@ -33,7 +33,7 @@ namespace DordeTor {
     int GetRecTypeCnt();
     [IndexerName("lCnt4Type")]
     [DispId(1745027072)]
-    int this[[In, Out] ref enmREC_TYPE eRecType]
+    int this[[In, Out] enmREC_TYPE eRecType]
     {
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [DispId(1745027072)]

@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace DordeTor
+{
+	[StructLayout(LayoutKind.Sequential, Pack = 4)]
+	public struct AR_REC
+	{
+	}
+}
