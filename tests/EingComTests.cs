@@ -113,12 +113,14 @@ namespace EingComTests
         }
 
         [Fact]
-        public void GmlToIbn_ReportsAGeometryItCannotConvert()
+        public void GmlToIbn_ReportsAGeometryItCannotConvert_AndIbnToGmlKeepsIt()
         {
             File.WriteAllText(Temp("multi.gml"), File.ReadAllText(Sample).Replace("gml:LineString>", "gml:MultiCurve>"));
             eing.GmlToIbn(Temp("multi.gml"), Template, Temp("a.ibn"));
 
             Assert.Contains("3. objektum (K.1) kihagyva: ismeretlen geometria (gml:MultiCurve).", messages);
+            eing.IbnToGml(Temp("a.ibn"), Temp("multi.gml"), Temp("vu.gml"));
+            Assert.True(XNode.DeepEquals(XDocument.Load(Temp("multi.gml")), XDocument.Load(Temp("vu.gml"))));
         }
 
         [Fact]
@@ -166,7 +168,10 @@ namespace EingComTests
         public void XsdValidation_ReportsNothingForAValidFileAndEachErrorWithItsLine()
         {
             string xsd = Path.Combine(Data, "eing.xsd");
-            Assert.Equal("", eing.XsdValidation(Sample, xsd));
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Data);
+            try { Assert.Equal("", eing.XsdValidation("sample.gml", "eing.xsd")); }
+            finally { Directory.SetCurrentDirectory(cwd); }
 
             File.WriteAllText(Temp("bad.gml"), File.ReadAllText(Sample).Replace("<eing:PONTKOD>2<", "<eing:PONTKOD>ketto<"));
             string result = eing.XsdValidation(Temp("bad.gml"), xsd);

@@ -92,7 +92,7 @@ namespace EingCom
 
         public string  XsdValidation(string gmlPath, string rootXsdPath)
         {
-            string folder = System.IO.Path.GetDirectoryName(rootXsdPath);
+            string folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(rootXsdPath));
             Logger logger = new Logger();
             EingGml.XsdValidation.Validate(logger, rootXsdPath, folder, gmlPath, "eing.foldhivatal.hu", "http://www.opengis.net/gml");
 

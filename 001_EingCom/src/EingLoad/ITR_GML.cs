@@ -24,6 +24,8 @@ namespace EingLoad
             {
                 XmlElement feature = features[n - 1];
                 XmlElement geom = (XmlElement)feature.SelectSingleNode("eing:geometry/*", vu.Ns);
+                if (geom.LocalName != "Point" && geom.LocalName != "LineString" && geom.LocalName != "Polygon")
+                    continue;
                 List<List<int>> rings = geom.LocalName == "Point"
                     ? doc.Pts.Where(p => p.gId == n).Take(1).Select(p => new List<int> { p.gX, p.gY }).ToList()
                     : Chains(doc.Els.Where(e => e.gId == n));
