@@ -110,6 +110,7 @@ namespace EingComTests
             Assert.Equal(new[] { 3, 4 }, doc.Els.Select(e => e.gId).Distinct());
             Assert.Equal(2, doc.Lays.Count);
             Assert.Contains("2. objektum (RP.2) kihagyva: a rajzban nincs 21 számú réteg.", messages);
+            Assert.True(XNode.DeepEquals(XDocument.Load(Sample), Vu(doc)));
         }
 
         [Fact]

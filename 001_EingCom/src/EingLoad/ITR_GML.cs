@@ -24,7 +24,8 @@ namespace EingLoad
             {
                 XmlElement feature = features[n - 1];
                 XmlElement geom = (XmlElement)feature.SelectSingleNode("eing:geometry/*", vu.Ns);
-                if (geom.LocalName != "Point" && geom.LocalName != "LineString" && geom.LocalName != "Polygon")
+                short layNr = short.Parse(feature.SelectSingleNode("eing:RETEG_ID", vu.Ns).InnerText);
+                if (geom.LocalName != "Point" && geom.LocalName != "LineString" && geom.LocalName != "Polygon" || !doc.Lays.Exists(l => l.gNr == layNr))
                     continue;
                 List<List<int>> rings = geom.LocalName == "Point"
                     ? doc.Pts.Where(p => p.gId == n).Take(1).Select(p => new List<int> { p.gX, p.gY }).ToList()
