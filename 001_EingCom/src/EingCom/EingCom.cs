@@ -83,10 +83,10 @@ namespace EingCom
 
             public void WriteLine(string msg)
             {
-                Warings.Add(msg.Replace(Environment.NewLine, " ") + Environment.NewLine);
+                Warnings.Add(msg.Replace(Environment.NewLine, " ") + Environment.NewLine);
             }
 
-            public List<string> Warings = new List<string>();
+            public List<string> Warnings = new List<string>();
             public List<string> Errors = new List<string>();
         }
 
@@ -104,7 +104,7 @@ namespace EingCom
                 sb.Append(error + Environment.NewLine);
                 n++;
             }
-            foreach (string warning in logger.Warings)
+            foreach (string warning in logger.Warnings)
             {
                 if (n > 99) break;
                 sb.Append(warning + Environment.NewLine);
