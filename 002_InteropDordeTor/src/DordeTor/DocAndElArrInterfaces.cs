@@ -7,7 +7,7 @@ namespace DordeTor
         
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.ComConversionLossAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("5A14F097-CBB9-45E5-A76C-F5A0BC5F35E4")]
         public interface _clsDocList
         {
@@ -120,7 +120,7 @@ namespace DordeTor
         
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.ComConversionLossAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("00DF6E3A-E671-4608-B448-58A3F3B316CD")]
         public interface _clsDocMain
         {
@@ -150,13 +150,13 @@ namespace DordeTor
             string sGetDocCommentFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sFileName);
             
             [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             object get_DocNotifier([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Key);
         }
         
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("ECB0A8CA-6009-431E-9EC0-2072FCF199AF")]
         public interface _clsElArr
         {
@@ -175,7 +175,7 @@ namespace DordeTor
         }
         
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("677DCF40-10C1-4A26-9344-8A004004290B")]
         public interface _clsElPgaArr
         {
@@ -185,7 +185,7 @@ namespace DordeTor
         }
         
         [System.Runtime.InteropServices.ComImportAttribute()]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
         [System.Runtime.InteropServices.GuidAttribute("31C072D4-7655-4084-A297-C2400B7261E6")]
         [System.Reflection.DefaultMemberAttribute("Item")]
         public interface _clsDocs : System.Collections.IEnumerable

@@ -4,7 +4,7 @@ using VBA;
 namespace DordeTor
 {
 	[Guid("3FAFDF68-4B6B-4550-92C6-4A90F3064194")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[ComConversionLoss]
 	public interface _clsFont25

@@ -5,7 +5,7 @@ using VBA;
 namespace DordeTor
 {
 	[Guid("FB1A26A4-941E-4BE4-971A-BEBBF4A852B3")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[ComConversionLoss]
 	public interface _clsFont25List

@@ -4,7 +4,7 @@ using VBA;
 namespace DordeTor
 {
 	[Guid("3ABB4B09-A967-452C-96BD-EA3D9ECD23F3")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[ComConversionLoss]
 	public interface _clsIsect

@@ -6,7 +6,7 @@ using VBA;
 namespace DordeTor
 {
 	[Guid("8E6BE63A-FBB2-4B78-B0AD-69163624C6C3")]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface _clsNetCom
 	{

@@ -6,7 +6,7 @@ namespace DordeTor
 
     [ComImport]
     [Guid("15872288-E1E7-4677-84F3-444E6DD13E55")]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _clsPrm
     {
         [DispId(0x6803005b)]

@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("8DCF8C52-188D-4FE1-91AC-7BD444CF1564")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsPtArr
     {

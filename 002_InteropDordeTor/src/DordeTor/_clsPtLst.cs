@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("5B5658C0-C5E3-401C-80F4-723D804DEB9B")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsPtLst
     {

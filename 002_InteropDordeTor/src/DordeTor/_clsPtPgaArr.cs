@@ -8,7 +8,7 @@ namespace DordeTor
 
 
     [Guid("D93C09F9-DAF3-472F-9CA6-EFAD3DF45424")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsPtPgaArr
     {

@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("50F89838-1B3D-4CD1-A833-1E7E0614E4D7")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsRec
     {

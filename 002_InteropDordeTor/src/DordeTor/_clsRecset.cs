@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("6B57ABF2-DC6F-4115-817C-241095D540F2")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsRecset
     {

@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("F013632D-CF44-4961-AA16-044F0B1FF87C")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsRect
     {

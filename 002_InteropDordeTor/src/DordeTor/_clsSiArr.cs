@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("94C9348E-62F1-494B-9925-3FA5A74DF146")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsSiArr
     {

@@ -7,7 +7,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
 
     [Guid("E20B7E30-A9FA-4089-B7BB-D51DFE782FD7")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsSiPgaArr
     {

@@ -8,7 +8,7 @@ namespace DordeTor
 
 
     [Guid("8467CE74-4563-4CDC-ABA2-45DA35F027D6")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsSidArr
     {

@@ -8,7 +8,7 @@ namespace DordeTor
     
     
     [Guid("B4215DCC-0265-432F-8C18-0E2FC77361E7")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsTxArr
     {

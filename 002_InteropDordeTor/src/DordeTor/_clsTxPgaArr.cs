@@ -7,7 +7,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
 
     [Guid("07030D0F-4A25-4BB6-AB0D-64565F9E7014")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsTxPgaArr
     {

@@ -8,7 +8,7 @@ namespace DordeTor
 
 
     [Guid("F4DA5EC5-E169-43F1-8613-260CBB6E7396")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _clsTxdArr
     {

@@ -3,7 +3,7 @@ namespace DordeTor
     using System;
     using System.Runtime.InteropServices;
     using VBA;
-    [Guid("A05AA097-1817-4A52-9BFC-B9F57E5CAF33"), TypeLibType(0x10d0), ComImport, ComConversionLoss]
+    [Guid("A05AA097-1817-4A52-9BFC-B9F57E5CAF33"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, ComConversionLoss]
     public interface _clsXYZArr
     {
         [DispId(0x60020002)]

@@ -3,7 +3,7 @@ namespace DordeTor
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10), Guid("D13E7538-00FA-45EE-88C4-472D05FDDE73"), ComConversionLoss]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("D13E7538-00FA-45EE-88C4-472D05FDDE73"), ComConversionLoss]
     public interface clsDocList___v0
     {
         [DispId(0x6803000A)]

@@ -4,7 +4,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-	[Guid("06F3D47F-35AC-4ED6-8EE6-F08CE8AA965E"), ComImport, TypeLibType(16), ComConversionLoss]
+	[Guid("06F3D47F-35AC-4ED6-8EE6-F08CE8AA965E"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ComConversionLoss]
 	public interface clsDocList___v2
 	{
 		[DispId(1745027082), MethodImpl(MethodImplOptions.InternalCall)]

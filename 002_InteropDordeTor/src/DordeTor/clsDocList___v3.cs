@@ -4,7 +4,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ComConversionLoss, Guid("BC9458F9-96E4-4960-8DEB-1037424CC3C9"), TypeLibType(0x10)]
+    [ComImport, ComConversionLoss, Guid("BC9458F9-96E4-4960-8DEB-1037424CC3C9"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsDocList___v3
     {
         [DispId(1745027082), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -4,7 +4,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10), Guid("E8E03196-84EB-495E-BBD3-26A4B94232D9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("E8E03196-84EB-495E-BBD3-26A4B94232D9")]
     public interface clsObjLst___v1
     {
         [DispId(1745027074)]

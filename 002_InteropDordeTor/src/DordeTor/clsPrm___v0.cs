@@ -6,7 +6,7 @@ namespace DordeTor
     using System.Runtime.InteropServices.ComTypes;
 
     [Guid("A95765FB-1DBB-4FE8-AE07-47FA4A0B1A1E")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface clsPrm___v0
     {

@@ -4,7 +4,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("BF0E707F-7063-4575-B76B-5CB82EC8B69F"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("BF0E707F-7063-4575-B76B-5CB82EC8B69F"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface clsPrm___v2
     {
         [DispId(0x40030001)]

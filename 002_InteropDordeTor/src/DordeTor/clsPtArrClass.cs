@@ -8,7 +8,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("AFB837A1-EFEF-4183-AE30-018729F58A1B")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("AFB837A1-EFEF-4183-AE30-018729F58A1B")]
     [ComImport]
     public class clsPtArrClass : _clsPtArr, clsPtArr
     {

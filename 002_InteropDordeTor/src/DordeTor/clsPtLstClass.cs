@@ -8,7 +8,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("75BFBA01-1658-43A9-BA43-7912906018A6")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("75BFBA01-1658-43A9-BA43-7912906018A6")]
     [ComImport]
     public class clsPtLstClass : _clsPtLst, clsPtLst
     {

@@ -8,7 +8,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(2), ClassInterface(ClassInterfaceType.None), Guid("86B27603-397E-4D15-AC9B-6A88AD3C52D7")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("86B27603-397E-4D15-AC9B-6A88AD3C52D7")]
     [ComImport]
     public class clsPtPgaArrClass : _clsPtPgaArr, clsPtPgaArr
     {

@@ -7,7 +7,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [ClassInterface(ClassInterfaceType.None), Guid("DF718BEF-FEB9-4AF2-83BA-A1E0B2379D66"), TypeLibType(11), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("DF718BEF-FEB9-4AF2-83BA-A1E0B2379D66"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ComImport]
     public class clsRecClass : _clsRec, clsRec
     {
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -9,7 +9,7 @@ namespace DordeTor
     using VBA;
 
 
-    [ClassInterface(ClassInterfaceType.None), Guid("AEE2D11E-F115-45F6-9C69-876040B0C3F2"), TypeLibType(2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("AEE2D11E-F115-45F6-9C69-876040B0C3F2"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class clsRecsetClass : _clsRecset, clsRecset
     {
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -7,7 +7,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [TypeLibType(2), Guid("F84DE710-CC29-4623-9F09-7FAFCF291D18"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F84DE710-CC29-4623-9F09-7FAFCF291D18"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class clsRectClass : _clsRect, clsRect
     {
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

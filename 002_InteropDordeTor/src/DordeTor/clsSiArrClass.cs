@@ -6,7 +6,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(2), Guid("5063476C-83D2-4E70-9BF2-DB93FDA56B8E"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5063476C-83D2-4E70-9BF2-DB93FDA56B8E"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class clsSiArrClass : _clsSiArr, clsSiArr
     {
         [DispId(0x60020023), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("13A4216C-CA40-4ADE-B463-F10B320F172A"), TypeLibType(0x10)]
+    [Guid("13A4216C-CA40-4ADE-B463-F10B320F172A"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface clsSiArr___v0
     {

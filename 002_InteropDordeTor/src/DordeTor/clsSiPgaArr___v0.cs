@@ -6,7 +6,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6A3CCFF7-DC4B-4201-B498-C0D335FFFC21"), TypeLibType(0x10)]
+    [Guid("6A3CCFF7-DC4B-4201-B498-C0D335FFFC21"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface clsSiPgaArr___v0
     {

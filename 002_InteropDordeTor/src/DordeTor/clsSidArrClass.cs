@@ -7,7 +7,7 @@ namespace DordeTor
     using System.Runtime.InteropServices;
 
 
-    [Guid("373CDAD4-62AC-4E28-8994-B04275B3534B"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), ComImport]
+    [Guid("373CDAD4-62AC-4E28-8994-B04275B3534B"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class clsSidArrClass : _clsSidArr, clsSidArr
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020018)]

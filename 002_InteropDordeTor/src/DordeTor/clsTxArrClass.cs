@@ -6,7 +6,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(2), Guid("71D38950-7BC0-446F-9B9F-00F67E2A9DFD"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("71D38950-7BC0-446F-9B9F-00F67E2A9DFD"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class clsTxArrClass : _clsTxArr, clsTxArr
     {
         [DispId(0x60020029), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

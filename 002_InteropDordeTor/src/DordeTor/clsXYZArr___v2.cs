@@ -4,7 +4,7 @@ namespace DordeTor
     using System.Runtime.CompilerServices;
     
     
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("E0756FF7-8E1E-4131-9C24-C15BDBA49E4B")]
     [ComImport()]
     [ComConversionLoss()]

@@ -1,7 +1,7 @@
 namespace DordeTor;
 
 [global::System.Runtime.InteropServices.ComImport]
-[global::System.Runtime.InteropServices.TypeLibType(16)]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [global::System.Runtime.InteropServices.Guid("4371DB95-DA3E-4B28-8EDE-46E37D159042")]
 [global::System.Runtime.InteropServices.ComConversionLoss]
 public interface clsXYZArr___v4

@@ -6,7 +6,7 @@ namespace DordeTor {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("88C9CE96-6753-4FDE-BB38-41E9301E0947")]
     [System.Runtime.InteropServices.ComConversionLossAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface clsXYZArr___v6 {
         [System.Runtime.InteropServices.DispIdAttribute(1073938432)]
         int glCnt {

@@ -8,7 +8,7 @@ namespace DordeTor
     [ComImport()]
     [GuidAttribute("6C3734A5-6182-443C-9E7F-C1988482D7D9")]
     [ComConversionLossAttribute()]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface clsXYZArr___v7
     {
         

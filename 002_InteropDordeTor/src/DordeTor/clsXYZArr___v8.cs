@@ -7,7 +7,7 @@ namespace DordeTor;
 /// </summary>
 [global::System.Runtime.InteropServices.Guid("F87DB6A6-B7D1-4874-8F12-9211A04691AF")]
 [global::System.Runtime.InteropServices.ComConversionLoss]
-[global::System.Runtime.InteropServices.TypeLibType((short)16)]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 [global::System.Runtime.InteropServices.ComImport]
 public interface clsXYZArr___v8
 {
