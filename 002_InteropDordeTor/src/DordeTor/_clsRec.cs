@@ -1,5 +1,3 @@
-using System;
-
 namespace DordeTor
 {
     using System;

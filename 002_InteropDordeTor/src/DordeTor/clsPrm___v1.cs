@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using WCommon = ItrWCommon;
 using WDoc = DordeTor;
 using WColor = ItrWColor;
-using DAO = DAO;
 
 namespace DordeTor { 
    [
