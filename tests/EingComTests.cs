@@ -199,6 +199,11 @@ namespace EingComTests
 
             Assert.Equal(100, result.Split(new[] { "pozíció:" }, StringSplitOptions.None).Length - 1);
             Assert.EndsWith("Csak az első 100 hiba és figyelmeztetés került röggzítésre! Javításuk után újra ellenőrizni kell a fájlt!", result);
+
+            File.WriteAllText(Temp("hundred.gml"), File.ReadAllText(Sample).Replace("<gml:featureMembers>", "<gml:featureMembers>" + string.Concat(Enumerable.Repeat("<eing:NINCS/>", 100))));
+            result = eing.XsdValidation(Temp("hundred.gml"), Path.Combine(Data, "eing.xsd"));
+            Assert.Equal(100, result.Split(new[] { "pozíció:" }, StringSplitOptions.None).Length - 1);
+            Assert.DoesNotContain("Csak az első 100", result);
         }
     }
 }

@@ -111,7 +111,7 @@ namespace EingCom
                 n++;
             }
 
-            if (n > 99) sb.Append("Csak az első 100 hiba és figyelmeztetés került röggzítésre! Javításuk után újra ellenőrizni kell a fájlt!");
+            if (logger.Errors.Count + logger.Warnings.Count > 100) sb.Append("Csak az első 100 hiba és figyelmeztetés került röggzítésre! Javításuk után újra ellenőrizni kell a fájlt!");
             if (n == 0) return "";
             else return sb.ToString();
         }
