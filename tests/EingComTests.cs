@@ -193,15 +193,17 @@ namespace EingComTests
         [Fact]
         public void XsdValidation_KeepsTheFirstHundredMessagesWithANote()
         {
-            string members = string.Concat(Enumerable.Repeat("<eing:NINCS/>", 120));
-            File.WriteAllText(Temp("many.gml"), File.ReadAllText(Sample).Replace("<gml:featureMembers>", "<gml:featureMembers>" + members));
-            string result = eing.XsdValidation(Temp("many.gml"), Path.Combine(Data, "eing.xsd"));
+            string ValidateWithMissingMembers(int count)
+            {
+                File.WriteAllText(Temp(count + ".gml"), File.ReadAllText(Sample).Replace("<gml:featureMembers>", "<gml:featureMembers>" + string.Concat(Enumerable.Repeat("<eing:NINCS/>", count))));
+                return eing.XsdValidation(Temp(count + ".gml"), Path.Combine(Data, "eing.xsd"));
+            }
 
+            string result = ValidateWithMissingMembers(120);
             Assert.Equal(100, result.Split(new[] { "pozíció:" }, StringSplitOptions.None).Length - 1);
             Assert.EndsWith("Csak az első 100 hiba és figyelmeztetés került röggzítésre! Javításuk után újra ellenőrizni kell a fájlt!", result);
 
-            File.WriteAllText(Temp("hundred.gml"), File.ReadAllText(Sample).Replace("<gml:featureMembers>", "<gml:featureMembers>" + string.Concat(Enumerable.Repeat("<eing:NINCS/>", 100))));
-            result = eing.XsdValidation(Temp("hundred.gml"), Path.Combine(Data, "eing.xsd"));
+            result = ValidateWithMissingMembers(100);
             Assert.Equal(100, result.Split(new[] { "pozíció:" }, StringSplitOptions.None).Length - 1);
             Assert.DoesNotContain("Csak az első 100", result);
         }
